@@ -215,6 +215,13 @@ public class ComprobarGanar : MonoBehaviour {
             {
                 estrella03.GetComponent<Animation>().Play();
                 estrella3 = true;
+
+                // The rating prompt appears only on three-star wins of levels 18, 40 and 60, once,
+                // so that No keeps it hidden.
+                if(contadorNivel.contador == 18 || contadorNivel.contador == 40 || contadorNivel.contador == 60)
+                {
+                    panelRate.SetActive(true);
+                }
             }
 
             if (contadorSonido == 0 && sonar == 2)
@@ -223,13 +230,6 @@ public class ComprobarGanar : MonoBehaviour {
                 audio2.Play();
                 sonar = 3;
 
-            }
-
-
-            // The rating prompt appears only on three-star wins of levels 18, 40 and 60.
-            if(contadorNivel.contador == 18 || contadorNivel.contador == 40 || contadorNivel.contador == 60)
-            {
-                panelRate.SetActive(true);
             }
 
         }
