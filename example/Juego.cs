@@ -50,7 +50,8 @@ public static partial class Juego
         }
         else if (partes.Length == 2 && partes[0] == "wait")
         {
-            for (int i = 0; i < Math.Round(double.Parse(partes[1], CultureInfo.InvariantCulture) * 10); i++)
+            double fotogramas = Math.Round(double.Parse(partes[1], CultureInfo.InvariantCulture) * 10);
+            for (int i = 0; i < fotogramas; i++)
             {
                 Motor.Fotograma();
             }

@@ -16,6 +16,9 @@ public class JuegoTests
     //solución de la pista del nivel 1
     static string[] nivel1 = { "click PintarRojo", "click CascoVertical", "click PintarAzul", "click CascoVertical" };
 
+    //botones de pintura en el orden de paleta00 a paleta05
+    static string[] pinturas = { "PintarGris", "PintarRojo", "PintarVerde", "PintarAzul", "PintarMorada", "PintarAmarilla" };
+
     public JuegoTests()
     {
         Console.SetOut(salida);
@@ -51,6 +54,17 @@ public class JuegoTests
     static GameObject Objeto(string nombre)
     {
         return Motor.objetos.First(o => o.name == nombre);
+    }
+
+    static Image[] Paleta(PaletasInGame paletas)
+    {
+        return new[] { paletas.paleta00, paletas.paleta01, paletas.paleta02, paletas.paleta03, paletas.paleta04, paletas.paleta05 };
+    }
+
+    //iconos de la pista, en orden
+    static Transform[] Iconos()
+    {
+        return Motor.objetos.Where(o => o.transform.parent == Objeto("solucion").transform).Select(o => o.transform).ToArray();
     }
 
     static Color[] Colores(System.Collections.Generic.List<Image> piezas)
@@ -195,7 +209,7 @@ public class JuegoTests
         Assert.Equal(18, contador.contador);
         Assert.Equal(new[] { 3, 3, 1, 1, 3, 3, 1, 1, 2, 3, 1, 2, 2, 3, 1, 2 }.Select(n => colores[n - 1]), Colores(Buscar<ModeloInGame>().piezas));
         Assert.Equal(new[] { contador.colorBlanco, contador.color01, contador.color02, contador.color03, contador.color04, contador.color05 },
-            new[] { paletas.paleta00, paletas.paleta01, paletas.paleta02, paletas.paleta03, paletas.paleta04, paletas.paleta05 }.Select(p => p.color));
+            Paleta(paletas).Select(p => p.color));
         Assert.All(paletas.partes, p => Assert.Equal(contador.colorBlanco, p.color));
     }
 
@@ -204,11 +218,10 @@ public class JuegoTests
     {
         Jugar("click AJugar", "click Nivel1");
         PaletasInGame paletas = Buscar<PaletasInGame>();
-        string[] botones = { "PintarGris", "PintarRojo", "PintarVerde", "PintarAzul", "PintarMorada", "PintarAmarilla" };
-        Image[] paleta = { paletas.paleta00, paletas.paleta01, paletas.paleta02, paletas.paleta03, paletas.paleta04, paletas.paleta05 };
+        Image[] paleta = Paleta(paletas);
         for (int i = 0; i < 6; i++)
         {
-            Assert.Equal("sound pintura play\n", Jugar("click " + botones[i]));
+            Assert.Equal("sound pintura play\n", Jugar("click " + pinturas[i]));
             Assert.Equal(i + 1, Buscar<ManagerInGame>().numeroDeMovs);
             Assert.All(paletas.partes, p => Assert.Equal(paleta[i].color, p.color));
         }
@@ -252,15 +265,14 @@ public class JuegoTests
         PaletasInGame paletas = Buscar<PaletasInGame>();
         string[] bloqueadores = { "CascoHorizontal", "CascoVertical", "CinturonHorizontal", "CinturonVertical" };
         int[][] protegidas = { new[] { 0, 1, 2, 3, 4, 5, 6, 7 }, new[] { 2, 3, 6, 7, 10, 11, 14, 15 }, new[] { 4, 5, 6, 7, 8, 9, 10, 11 }, new[] { 1, 2, 5, 6, 9, 10, 13, 14 } };
-        string[] botones = { "PintarGris", "PintarRojo", "PintarVerde", "PintarAzul", "PintarMorada", "PintarAmarilla" };
-        Image[] paleta = { paletas.paleta00, paletas.paleta01, paletas.paleta02, paletas.paleta03, paletas.paleta04, paletas.paleta05 };
+        Image[] paleta = Paleta(paletas);
         for (int b = 0; b < 4; b++)
         {
             for (int p = 0; p < 6; p++)
             {
                 //fondo de otro color, que ningún modelo tiene junto al blanco
                 int fondo = p == 0 ? 1 : 0;
-                Jugar("click " + botones[fondo], "click " + bloqueadores[b], "click " + botones[p], "click " + bloqueadores[b]);
+                Jugar("click " + pinturas[fondo], "click " + bloqueadores[b], "click " + pinturas[p], "click " + bloqueadores[b]);
                 for (int i = 0; i < 16; i++)
                 {
                     Assert.Equal(protegidas[b].Contains(i) ? paleta[fondo].color : paleta[p].color, paletas.partes[i].color);
@@ -341,7 +353,7 @@ public class JuegoTests
     public void LaPistaMuestraLosPasosEnFilas()
     {
         Jugar("click AJugar", "click Nivel1", "click Ayuda");
-        Transform[] iconos = Motor.objetos.Where(o => o.transform.parent == Objeto("solucion").transform).Select(o => o.transform).ToArray();
+        Transform[] iconos = Iconos();
         Assert.Equal(new[] { "ManchaPinturaRojo(Clone)", "CascoVertOn(Clone)", "ManchaPinturaAzul(Clone)", "CascoVertOff(Clone)" }, iconos.Select(i => i.gameObject.name));
         Assert.Equal(new[] { -150f, -120f, -90f, -60f }, iconos.Select(i => i.localPosition.x));
         Assert.All(iconos, i => Assert.Equal((78f, 0.8f), (i.localPosition.y, i.localScale.x)));
@@ -355,7 +367,7 @@ public class JuegoTests
         Jugar("click AJugar", "click Nivel1");
         Buscar<ContadorNivel>().contador = 59;
         Jugar("click Ayuda");
-        Transform[] iconos = Motor.objetos.Where(o => o.transform.parent == Objeto("solucion").transform).Select(o => o.transform).ToArray();
+        Transform[] iconos = Iconos();
         Assert.Equal(31, iconos.Length);
         Assert.Equal((120f, 78f), (iconos[9].localPosition.x, iconos[9].localPosition.y));
         Assert.Equal((-150f, 45f), (iconos[10].localPosition.x, iconos[10].localPosition.y));
