@@ -35,9 +35,11 @@ public class ContadorNivel : MonoBehaviour
     {
         DontDestroyOnLoad(transform.gameObject);
         // Any copy beyond the first, as when a scene holding this object is reloaded, removes
-        // itself.
+        // itself; it hides at once, since Destroy waits for the frame's end and Start lookups
+        // must find only the first.
         if (FindObjectsOfType(GetType()).Length > 1)
         {
+            gameObject.SetActive(false);
             Destroy(gameObject);
         }
     }

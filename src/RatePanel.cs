@@ -53,13 +53,14 @@ public class RatePanel : MonoBehaviour
     }
 
     /// <summary>
-    /// Resets counter, so a reopened panel begins at the first Yes step again.
+    /// Resets counter and leaves phase1 on, so a reopened panel begins at the first Yes step
+    /// again.
     /// </summary>
     public void No()
     {
         counter = 0;
         manager.audio.Play();
-        phase1.SetActive(false);
+        phase1.SetActive(true);
         phase2.SetActive(false);
         phase3.SetActive(false);
         gameObject.SetActive(false);

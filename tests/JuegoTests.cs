@@ -339,6 +339,9 @@ public class JuegoTests
         Assert.Equal(1, PlayerPrefs.GetInt("Rate", 0));
         Jugar("click No", "wait 2");
         Assert.False(rate.gameObject.activeSelf);
+        //abierto de nuevo, vuelve a preguntar
+        rate.gameObject.SetActive(true);
+        Assert.True(rate.phase1.activeInHierarchy);
 
         //ni con dos estrellas del 18 ni con tres de otro nivel
         Jugar("click AtrasInGame", "click Nivel18", "click PintarGris", "click PintarGris");
