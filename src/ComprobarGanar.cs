@@ -81,7 +81,7 @@ public class ComprobarGanar : MonoBehaviour {
             }//else
 
             ///activa bool de ganado si todas las bool de iguales son true y los gamaobjects de los color blanco cuando hay casco o cinturón son false
-            if (iguales[0] == true && iguales[0] == true && iguales[1] == true &&
+            if (iguales[0] == true && iguales[1] == true &&
                 iguales[2] == true && iguales[3] == true && iguales[4] == true &&
                 iguales[5] == true && iguales[6] == true && iguales[7] == true &&
                 iguales[8] == true && iguales[9] == true && iguales[10] == true &&
