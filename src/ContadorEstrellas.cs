@@ -18,14 +18,13 @@ public class ContadorEstrellas : MonoBehaviour {
 
         contadorNivel = FindObjectOfType<ContadorNivel>();
 
-        GameObject[] levelss = GameObject.FindGameObjectsWithTag("level");
-        foreach (GameObject level in levelss)
+        foreach (GameObject level in GameObject.FindGameObjectsWithTag("level"))
         {
             levels.Add(level);
         }
 
         // Each level is worth three stars, so 20 tagged levels give a maximum of 60; totalStars is
-        // only read here, never computed.
+        // summed by the Niveles buttons in their Start.
         textoEstrellas.text = totalStars+"/"+levels.Count*3 ;
 
 
